@@ -1,0 +1,26 @@
+create table Abouts(AboutId integer primary key, Title text, IsActive bit not null);
+create table Services(ServiceId integer primary key, Title text, IsActive bit not null);
+create table Sliders(SliderId integer primary key, Title text, IsActive bit not null);
+create table WorkStyles(WorkStyleId integer primary key, Title text, IsActive bit not null);
+create table Portfolios(PortfolioId integer primary key, Title text, IsActive bit not null);
+create table Roles(RoleId integer primary key, RoleName text);
+create table Users(UserId integer primary key, UserName text, Password text);
+create table Tags(TagId integer primary key, TagName text, IsActive bit not null, RegisterDate datetime not null);
+create table Blogs(BlogId integer primary key, Title text, SubDescription text, ImageURL text, RegisterDate datetime not null, IsActive bit not null);
+create table BlogDetails(BlogId integer primary key references Blogs, Description text, AuthorJob text, AuthorImage text, Author text);
+create table Comments(CommentId integer primary key, GuestName text, IsReply int not null, Comment text, IsActive bit not null, RegisterDate datetime not null, BlogId int not null references Blogs);
+create table TagsBlogs(Tags_TagId int, Blogs_BlogId int, primary key(Tags_TagId, Blogs_BlogId));
+create table PortfoliosTags(Portfolios_PortfolioId int, Tags_TagId int, primary key(Portfolios_PortfolioId, Tags_TagId));
+insert into Abouts values(1, 'About Us', 1), (2, 'Old About', 0);
+insert into Services values(1, 'Web Design', 1), (2, 'Old Service', 0);
+insert into Sliders values(1, 'Welcome Slide', 1), (2, 'Old Slide', 0);
+insert into WorkStyles values(1, 'Agile Work', 1), (2, 'Old Style', 0);
+insert into Portfolios values(1, 'Shop Site', 1), (2, 'Old Work', 0);
+insert into Roles values(1, 'Admin');
+insert into Tags values(1, 'Code', 1, '2026-01-01'), (2, 'Design', 1, '2026-01-01'), (3, 'Old Tag', 0, '2026-01-01');
+insert into Blogs values(1, 'First Post', 'On code', 'a.png', '2026-01-01', 1), (2, 'Second Post', 'On design', 'b.png', '2026-01-02', 1),
+(3, 'Third Post', '', '', '2026-01-03', 1), (4, 'Fourth Post', '', '', '2026-01-04', 1), (5, 'Fifth Post', '', '', '2026-01-05', 1), (6, 'Hidden Post', '', '', '2026-01-06', 0);
+insert into BlogDetails values(1, 'The whole first post.', 'Developer', 'author.png', 'Ayşe Yılmaz');
+insert into Comments values(1, 'Ali', 0, 'Nice post', 1, '2026-01-02', 1);
+insert into TagsBlogs values(1, 1), (2, 2);
+insert into PortfoliosTags values(1, 2);

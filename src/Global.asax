@@ -1,0 +1,1 @@
+<%@ Application Inherits="SelsaVik.MvcApplication" Language="C#" %>

@@ -1,0 +1,9 @@
+namespace SelsaVik.Models
+{
+    public class Abouts
+    {
+        public int AboutId { get; set; }
+        public string Title { get; set; }
+        public bool IsActive { get; set; }
+    }
+}

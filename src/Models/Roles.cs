@@ -1,0 +1,8 @@
+namespace SelsaVik.Models
+{
+    public class Roles
+    {
+        public int RoleId { get; set; }
+        public string RoleName { get; set; }
+    }
+}
