@@ -5,6 +5,7 @@ using Newtonsoft.Json;
 using PagedList;
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Linq;
 using System.Net;
 using System.Text;
@@ -139,7 +140,7 @@ namespace SelsaVik.Controllers
             using(WebClient web = new WebClient())
             {
                 web.Encoding = Encoding.UTF8;
-                string response = web.DownloadString("https://api.openweathermap.org/data/2.5/weather?q=Antalya&&appid=YOUR_OPENWEATHERMAP_APP_ID");
+                string response = web.DownloadString(ConfigurationManager.AppSettings["WeatherApi"]);
                 HavaDurumuApi model = JsonConvert.DeserializeObject<HavaDurumuApi>(response);
                 model.weather[0].icon = "http://openweathermap.org/img/w/"+model.weather[0].icon+".png";
                 return model;
@@ -152,7 +153,7 @@ namespace SelsaVik.Controllers
             {
                 web.Encoding = Encoding.UTF8;
 
-                string response = web.DownloadString("https://www.cryptingup.com/api/markets");
+                string response = web.DownloadString(ConfigurationManager.AppSettings["CoinApi"]);
                 Coin model = JsonConvert.DeserializeObject<Coin>(response);
 
                 return model;
