@@ -17,6 +17,7 @@ insert into Sliders values(1, 'Welcome Slide', 1), (2, 'Old Slide', 0);
 insert into WorkStyles values(1, 'Agile Work', 1), (2, 'Old Style', 0);
 insert into Portfolios values(1, 'Shop Site', 1), (2, 'Old Work', 0);
 insert into Roles values(1, 'Admin');
+insert into Users values(1, 'admin', 'admin123');
 insert into Tags values(1, 'Code', 1, '2026-01-01'), (2, 'Design', 1, '2026-01-01'), (3, 'Old Tag', 0, '2026-01-01');
 insert into Blogs values(1, 'First Post', 'On code', 'a.png', '2026-01-01', 1), (2, 'Second Post', 'On design', 'b.png', '2026-01-02', 1),
 (3, 'Third Post', '', '', '2026-01-03', 1), (4, 'Fourth Post', '', '', '2026-01-04', 1), (5, 'Fifth Post', '', '', '2026-01-05', 1), (6, 'Hidden Post', '', '', '2026-01-06', 0);
