@@ -23,5 +23,5 @@ insert into Blogs values(1, 'First Post', 'On code', 'a.png', '2026-01-01', 1), 
 (3, 'Third Post', '', '', '2026-01-03', 1), (4, 'Fourth Post', '', '', '2026-01-04', 1), (5, 'Fifth Post', '', '', '2026-01-05', 1), (6, 'Hidden Post', '', '', '2026-01-06', 0);
 insert into BlogDetails values(1, 'The whole first post.', 'Developer', 'author.png', 'Ayşe Yılmaz');
 insert into Comments values(1, 'Ali', 0, 'Nice post', 1, '2026-01-02', 1);
-insert into TagsBlogs values(1, 1), (2, 2);
+insert into TagsBlogs values(1, 1), (2, 2), (2, 6);
 insert into PortfoliosTags values(1, 2);

@@ -24,5 +24,14 @@ namespace SelsaVik.Controllers
             Session["Kullanici"] = user;
             return RedirectToAction("Index", "Home");
         }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                db.Dispose();
+            }
+            base.Dispose(disposing);
+        }
     }
 }

@@ -35,7 +35,7 @@ namespace SelsaVik.Controllers
         }
         public ActionResult Services()
         {
-            List<Services> services = db.Services.ToList();
+            List<Services> services = db.Services.Where(u => u.IsActive == true).ToList();
 
             return View(services);
         }
@@ -50,7 +50,7 @@ namespace SelsaVik.Controllers
         public ActionResult Blog(int? pageNumber)
         {
             BlogsViewModel bvm = new BlogsViewModel();
-            if (pageNumber == null || pageNumber == 1) // 1 inci sayfada isek
+            if (pageNumber == null || pageNumber <= 1) // 1 inci sayfada isek
             {
                 ViewBag.Page = 1;
                 bvm.Blogs = db.Blogs.Where(u => u.IsActive == true).ToList().ToPagedList(1, 4);
@@ -76,7 +76,7 @@ namespace SelsaVik.Controllers
                 return PartialView("_BlogList", blogList);
             }
 
-            List<Blogs> tBlogs = db.Blogs.Where(q => q.Tags.Any(x => x.TagId == id)).ToList();
+            List<Blogs> tBlogs = db.Blogs.Where(q => q.IsActive == true && q.Tags.Any(x => x.TagId == id)).ToList();
 
             return PartialView("_BlogList", tBlogs);
         }
@@ -113,7 +113,7 @@ namespace SelsaVik.Controllers
         public ActionResult CommentCount(int blogId)
         {
 
-            int count = db.Comments.Where(u => u.BlogId == blogId ).ToList().Count();
+            int count = db.Comments.Where(u => u.IsActive == true && u.BlogId == blogId).Count();
 
             return Json(count, JsonRequestBehavior.AllowGet);
         }
@@ -158,6 +158,15 @@ namespace SelsaVik.Controllers
 
                 return model;
             }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                db.Dispose();
+            }
+            base.Dispose(disposing);
         }
     }
 }
